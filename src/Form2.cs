@@ -112,7 +112,7 @@ namespace mantegh_yar_winform
                     treeView1.Nodes[2].Nodes.Add(MKRRf + " | [قضیه شما عکس مستوی این قضیه است]");
                     treeView1.Nodes[2].Nodes.Add(SKOZf + " | [قضیه شما عکس نقیض مخالف این قضیه است]");
                     treeView1.Nodes[2].Nodes.Add(SJRRRf + " | [قضیه شما عکس نقیض مخالف این قضیه است]");
-                    treeView1.Nodes[2].Nodes.Add(SKROZOZf + " | [قضیه شما عکس نقض موضوع این قضیه است");
+                    treeView1.Nodes[2].Nodes.Add(SKROZOZf + " | [قضیه شما عکس نقض موضوع این قضیه است]");
                     treeView1.Nodes[2].Nodes.Add(SJRRf + " | [قضیه شما عکس نقض محمول این قضیه است]");
                     treeView1.Nodes[2].Nodes.Add(MKOZOZf + " | [قضیه شما نقض طرفین این قضیه است]");
                 }
