@@ -20,8 +20,6 @@ namespace mantegh_yar_winform
             form2.label2.Text = radioButton5.Checked ? "1" : "0";
             form2.textBox1.Text = textBox1.Text;
             form2.textBox3.Text = textBox2.Text;
-            form2.label3.Text = textBox1.Text;
-            form2.label4.Text = textBox2.Text;
             // Form1 is hidden, not closed: Form2's back button finds it in Application.OpenForms.
             Hide();
             form2.Show();

@@ -62,7 +62,7 @@ namespace mantegh_yar_winform
             // three roots with no children, and the text output is then just the three headings.
             if (label1.Text == "mk")
             {
-                treeView1.Nodes[0].Nodes.Add("همه‌ی «" + label3.Text + "» ها «" + label4.Text + "» هستند");
+                treeView1.Nodes[0].Nodes.Add("همه‌ی «" + textBox1.Text + "» ها «" + textBox3.Text + "» هستند");
                 // A label2 value of exactly "1" means the statement is true. Any other value,
                 // including an empty string, takes the false branch.
                 if (label2.Text == "1")
