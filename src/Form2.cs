@@ -33,8 +33,6 @@ namespace mantegh_yar_winform
             string SKOZf = "هیچیک از «غیر " + textBox3.Text + "» ها «" + textBox1.Text + "» نیستند";
             string SJOZf = "بعضی از «غیر " + textBox1.Text + "» ها «" + textBox3.Text + "» نیستند";
             string SKRf = "هیچیک از «" + textBox1.Text + "» ها «غیر " + textBox3.Text + "» نیستند";
-            string MJOZOZf = "بعضی از «غیر " + textBox1.Text + "» ها «غیر " + textBox3.Text + "» هستند";
-            string Error1o = "ندارد!";
             string SJOZOZf = "بعضی از «غیر " + textBox3.Text + "» ها «غیر " + textBox1.Text + "» نیستند";
             string SJROZf = "بعضی از «غیر " + textBox3.Text + "» ها «" + textBox1.Text + "» هستند";
             string SJOZRf = "بعضی از «" + textBox1.Text + "» ها «غیر " + textBox3.Text + "» هستند";
@@ -42,7 +40,6 @@ namespace mantegh_yar_winform
             string SKOZRf = "هیچیک از « " + textBox3.Text + "» ها «" + textBox1.Text + "» نیستند";
             string MKROZf = "همه‌ی «" + textBox1.Text + "» ها «غیر " + textBox3.Text + "» هستند";
             string SJOZOZRf = "بعضی از «غیر " + textBox1.Text + "» ها «غیر " + textBox3.Text + "» نیستند";
-            string SJOZROZf = "بعضی از «غیر " + textBox1.Text + "» ها «" + textBox3.Text + "» هستند";
             string MKRRf = "همه‌ی «" + textBox3.Text + "» ها «" + textBox1.Text + "» هستند";
             string SJRRRf = "‌بعضی از «" + textBox3.Text + "» ها «غیر " + textBox1.Text + "» نیستند";
             string SKROZOZf = "هیچیک از «غیر " + textBox1.Text + "» ها «" + textBox3.Text + "» نیستند";
