@@ -1,10 +1,7 @@
 using System;
-using System.Windows;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
 using System.Text;
 using System.ComponentModel;
-using System.Data;
 using System.Linq;
 using System.IO;
 
