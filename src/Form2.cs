@@ -185,10 +185,10 @@ namespace mantegh_yar_winform
         {
             // Returns to the first open Form1, if there is one, and then closes this form. If no
             // Form1 is open, the form only closes.
-            var currentForm = Application.OpenForms.Cast<Form>().FirstOrDefault(c => c is Form1);
-            if (currentForm != null)
+            var form1 = Application.OpenForms.Cast<Form>().FirstOrDefault(c => c is Form1);
+            if (form1 != null)
             {
-                currentForm.Show();
+                form1.Show();
             }
             Close();
         }
@@ -252,8 +252,7 @@ namespace mantegh_yar_winform
             // previous path.
             saveFileDialog1.FileName = string.Empty;
             saveFileDialog1.DefaultExt = ".txt";
-            DialogResult result2 = saveFileDialog1.ShowDialog();
-            if (result2 == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // FileMode.Create replaces any existing file at the chosen path. StreamWriter
                 // encodes as UTF-8 by default, which keeps the Persian text intact. Closing the
