@@ -101,7 +101,7 @@ namespace mantegh_yar_winform
             this.button1.TabIndex = 0;
             this.button1.Text = "ذخیره به صورت متن";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.Button1_Click_1);
+            this.button1.Click += new System.EventHandler(this.Button1_Click);
             // 
             // button3
             // 

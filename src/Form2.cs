@@ -244,7 +244,7 @@ namespace mantegh_yar_winform
 
 
 
-        private void Button1_Click_1(object sender, EventArgs e)
+        private void Button1_Click(object sender, EventArgs e)
         {
 
             saveFileDialog1.Filter = "Text files (*.txt)|*.txt";
